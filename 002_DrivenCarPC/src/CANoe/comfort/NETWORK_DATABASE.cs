@@ -3,6 +3,7 @@ namespace NetworkDB.Frames
   using System;
   using Vector.CANoe.Runtime;
   using Vector.CANoe.Runtime.Internal;
+  using CANFrame = Vector.CANoe.Runtime.CANFrame;
   
   public sealed class VehicleMotion : CANFrame
   {
