@@ -256,7 +256,7 @@ namespace NetworkDB.SUT
         public delegate void ValueChanged();
     }
 
-    /// <summary>Provides access to signals that are sent on network 'SUT Driver' to manipulate the window motor</summary>
+    /// <summary>Provides access to signals that are sent on network 'SUT' to manipulate the window motor</summary>
     /// <remarks>
     /// Symbolic values (mapped by attribute 'SigValSym')
     /// <list type="table">
@@ -290,7 +290,7 @@ namespace NetworkDB.SUT
         /// </remarks>
         private static WindowMotion sInstance;
 
-        private WindowMotion() : base("SUT Driver", "WindowMotion")
+        private WindowMotion() : base("SUT", "WindowMotion")
         {
         }
 
