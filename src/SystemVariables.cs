@@ -9,7 +9,7 @@ namespace CANoe
     private static UnknownSysVar sInstance;
 
     private UnknownSysVar()
-      : base(NetworkDB.vgeneration_15148_40.GetString(1), NetworkDB.vgeneration_15148_40.GetString(2))
+      : base(NetworkDB.SystemVariableNames.GetString(1), NetworkDB.SystemVariableNames.GetString(2))
     {
     }
 
@@ -53,7 +53,7 @@ namespace TestConfiguration_Example
     private static RunState sInstance;
 
     private RunState()
-      : base(NetworkDB.vgeneration_15148_40.GetString(3), NetworkDB.vgeneration_15148_40.GetString(4))
+      : base(NetworkDB.SystemVariableNames.GetString(3), NetworkDB.SystemVariableNames.GetString(4))
     {
     }
 
@@ -92,7 +92,7 @@ namespace TestConfiguration_Example
     private static VerdictSummary sInstance;
 
     private VerdictSummary()
-      : base(NetworkDB.vgeneration_15148_40.GetString(5), NetworkDB.vgeneration_15148_40.GetString(6))
+      : base(NetworkDB.SystemVariableNames.GetString(5), NetworkDB.SystemVariableNames.GetString(6))
     {
     }
 
@@ -129,7 +129,7 @@ namespace _Statistics.CAN1
     private static TransceiverErrors sInstance;
 
     private TransceiverErrors()
-      : base(NetworkDB.vgeneration_15148_40.GetString(7), NetworkDB.vgeneration_15148_40.GetString(8))
+      : base(NetworkDB.SystemVariableNames.GetString(7), NetworkDB.SystemVariableNames.GetString(8))
     {
     }
 
@@ -162,7 +162,7 @@ namespace _Statistics.CAN1
     private static BusloadMin sInstance;
 
     private BusloadMin()
-      : base(NetworkDB.vgeneration_15148_40.GetString(9), NetworkDB.vgeneration_15148_40.GetString(10))
+      : base(NetworkDB.SystemVariableNames.GetString(9), NetworkDB.SystemVariableNames.GetString(10))
     {
     }
 
@@ -195,7 +195,7 @@ namespace _Statistics.CAN1
     private static FramesPerBurst sInstance;
 
     private FramesPerBurst()
-      : base(NetworkDB.vgeneration_15148_40.GetString(11), NetworkDB.vgeneration_15148_40.GetString(12))
+      : base(NetworkDB.SystemVariableNames.GetString(11), NetworkDB.SystemVariableNames.GetString(12))
     {
     }
 
@@ -228,7 +228,7 @@ namespace _Statistics.CAN1
     private static ChipStateRxErr sInstance;
 
     private ChipStateRxErr()
-      : base(NetworkDB.vgeneration_15148_40.GetString(13), NetworkDB.vgeneration_15148_40.GetString(14))
+      : base(NetworkDB.SystemVariableNames.GetString(13), NetworkDB.SystemVariableNames.GetString(14))
     {
     }
 
@@ -261,7 +261,7 @@ namespace _Statistics.CAN1
     private static ChipStateTxErr sInstance;
 
     private ChipStateTxErr()
-      : base(NetworkDB.vgeneration_15148_40.GetString(15), NetworkDB.vgeneration_15148_40.GetString(16))
+      : base(NetworkDB.SystemVariableNames.GetString(15), NetworkDB.SystemVariableNames.GetString(16))
     {
     }
 
@@ -300,7 +300,7 @@ namespace _Statistics.CAN1
     private static ChipState sInstance;
 
     private ChipState()
-      : base(NetworkDB.vgeneration_15148_40.GetString(17), NetworkDB.vgeneration_15148_40.GetString(18))
+      : base(NetworkDB.SystemVariableNames.GetString(17), NetworkDB.SystemVariableNames.GetString(18))
     {
     }
 
@@ -333,7 +333,7 @@ namespace _Statistics.CAN1
     private static MinSendDist sInstance;
 
     private MinSendDist()
-      : base(NetworkDB.vgeneration_15148_40.GetString(19), NetworkDB.vgeneration_15148_40.GetString(20))
+      : base(NetworkDB.SystemVariableNames.GetString(19), NetworkDB.SystemVariableNames.GetString(20))
     {
     }
 
@@ -366,7 +366,7 @@ namespace _Statistics.CAN1
     private static BusloadAvg sInstance;
 
     private BusloadAvg()
-      : base(NetworkDB.vgeneration_15148_40.GetString(21), NetworkDB.vgeneration_15148_40.GetString(22))
+      : base(NetworkDB.SystemVariableNames.GetString(21), NetworkDB.SystemVariableNames.GetString(22))
     {
     }
 
@@ -399,7 +399,7 @@ namespace _Statistics.CAN1
     private static ErrorFrameRate sInstance;
 
     private ErrorFrameRate()
-      : base(NetworkDB.vgeneration_15148_40.GetString(23), NetworkDB.vgeneration_15148_40.GetString(24))
+      : base(NetworkDB.SystemVariableNames.GetString(23), NetworkDB.SystemVariableNames.GetString(24))
     {
     }
 
@@ -432,7 +432,7 @@ namespace _Statistics.CAN1
     private static ErrorFrames sInstance;
 
     private ErrorFrames()
-      : base(NetworkDB.vgeneration_15148_40.GetString(25), NetworkDB.vgeneration_15148_40.GetString(26))
+      : base(NetworkDB.SystemVariableNames.GetString(25), NetworkDB.SystemVariableNames.GetString(26))
     {
     }
 
@@ -465,7 +465,7 @@ namespace _Statistics.CAN1
     private static BusloadMax sInstance;
 
     private BusloadMax()
-      : base(NetworkDB.vgeneration_15148_40.GetString(27), NetworkDB.vgeneration_15148_40.GetString(28))
+      : base(NetworkDB.SystemVariableNames.GetString(27), NetworkDB.SystemVariableNames.GetString(28))
     {
     }
 
@@ -498,7 +498,7 @@ namespace _Statistics.CAN1
     private static StdRemoteRate sInstance;
 
     private StdRemoteRate()
-      : base(NetworkDB.vgeneration_15148_40.GetString(29), NetworkDB.vgeneration_15148_40.GetString(30))
+      : base(NetworkDB.SystemVariableNames.GetString(29), NetworkDB.SystemVariableNames.GetString(30))
     {
     }
 
@@ -531,7 +531,7 @@ namespace _Statistics.CAN1
     private static ExtDataRate sInstance;
 
     private ExtDataRate()
-      : base(NetworkDB.vgeneration_15148_40.GetString(31), NetworkDB.vgeneration_15148_40.GetString(32))
+      : base(NetworkDB.SystemVariableNames.GetString(31), NetworkDB.SystemVariableNames.GetString(32))
     {
     }
 
@@ -564,7 +564,7 @@ namespace _Statistics.CAN1
     private static StdRemote sInstance;
 
     private StdRemote()
-      : base(NetworkDB.vgeneration_15148_40.GetString(33), NetworkDB.vgeneration_15148_40.GetString(34))
+      : base(NetworkDB.SystemVariableNames.GetString(33), NetworkDB.SystemVariableNames.GetString(34))
     {
     }
 
@@ -597,7 +597,7 @@ namespace _Statistics.CAN1
     private static ExtData sInstance;
 
     private ExtData()
-      : base(NetworkDB.vgeneration_15148_40.GetString(35), NetworkDB.vgeneration_15148_40.GetString(36))
+      : base(NetworkDB.SystemVariableNames.GetString(35), NetworkDB.SystemVariableNames.GetString(36))
     {
     }
 
@@ -630,7 +630,7 @@ namespace _Statistics.CAN1
     private static BurstTime sInstance;
 
     private BurstTime()
-      : base(NetworkDB.vgeneration_15148_40.GetString(37), NetworkDB.vgeneration_15148_40.GetString(38))
+      : base(NetworkDB.SystemVariableNames.GetString(37), NetworkDB.SystemVariableNames.GetString(38))
     {
     }
 
@@ -663,7 +663,7 @@ namespace _Statistics.CAN1
     private static StdDataRate sInstance;
 
     private StdDataRate()
-      : base(NetworkDB.vgeneration_15148_40.GetString(39), NetworkDB.vgeneration_15148_40.GetString(40))
+      : base(NetworkDB.SystemVariableNames.GetString(39), NetworkDB.SystemVariableNames.GetString(40))
     {
     }
 
@@ -696,7 +696,7 @@ namespace _Statistics.CAN1
     private static ExtRemote sInstance;
 
     private ExtRemote()
-      : base(NetworkDB.vgeneration_15148_40.GetString(41), NetworkDB.vgeneration_15148_40.GetString(42))
+      : base(NetworkDB.SystemVariableNames.GetString(41), NetworkDB.SystemVariableNames.GetString(42))
     {
     }
 
@@ -729,7 +729,7 @@ namespace _Statistics.CAN1
     private static ExtRemoteRate sInstance;
 
     private ExtRemoteRate()
-      : base(NetworkDB.vgeneration_15148_40.GetString(43), NetworkDB.vgeneration_15148_40.GetString(44))
+      : base(NetworkDB.SystemVariableNames.GetString(43), NetworkDB.SystemVariableNames.GetString(44))
     {
     }
 
@@ -762,7 +762,7 @@ namespace _Statistics.CAN1
     private static Bursts sInstance;
 
     private Bursts()
-      : base(NetworkDB.vgeneration_15148_40.GetString(45), NetworkDB.vgeneration_15148_40.GetString(46))
+      : base(NetworkDB.SystemVariableNames.GetString(45), NetworkDB.SystemVariableNames.GetString(46))
     {
     }
 
@@ -795,7 +795,7 @@ namespace _Statistics.CAN1
     private static StdData sInstance;
 
     private StdData()
-      : base(NetworkDB.vgeneration_15148_40.GetString(47), NetworkDB.vgeneration_15148_40.GetString(48))
+      : base(NetworkDB.SystemVariableNames.GetString(47), NetworkDB.SystemVariableNames.GetString(48))
     {
     }
 
@@ -828,7 +828,7 @@ namespace _Statistics.CAN1
     private static Busload sInstance;
 
     private Busload()
-      : base(NetworkDB.vgeneration_15148_40.GetString(49), NetworkDB.vgeneration_15148_40.GetString(50))
+      : base(NetworkDB.SystemVariableNames.GetString(49), NetworkDB.SystemVariableNames.GetString(50))
     {
     }
 
@@ -859,11 +859,11 @@ namespace NetworkDB
   using System.Globalization;
   using System.Resources;
 
-  internal class vgeneration_15148_40
+  internal class SystemVariableNames
   {
-    internal static vgeneration_15148_40 _sRes = new vgeneration_15148_40();
+    internal static SystemVariableNames _sRes = new SystemVariableNames();
 
-    private ResourceManager _srm = new ResourceManager(typeof(vgeneration_15148_40));
+    private ResourceManager _srm = new ResourceManager(typeof(SystemVariableNames));
 
     public static string GetString(int nr)
     {
