@@ -232,7 +232,7 @@ namespace NetworkDB.Frames
 
         public CentralLockingSystemState() : base(0, 1, 0)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
             mAntiTheftSystemActiveSignal = new AntiTheftSystemActive_Access(this);
             mLockStateSignal = new LockState_Access(this);
         }
@@ -240,7 +240,7 @@ namespace NetworkDB.Frames
         private CentralLockingSystemState(Int64 time)
             : base(0, 1, time)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
             mAntiTheftSystemActiveSignal = new AntiTheftSystemActive_Access(this);
             mLockStateSignal = new LockState_Access(this);
         }

@@ -34,13 +34,13 @@ namespace NetworkDB.Frames
 
         public DiagResponse() : base(1536, 8, 0)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
         }
 
         private DiagResponse(Int64 time)
             : base(1536, 8, time)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
         }
 
         public override IFrame CreateNewInstance(Int64 param)
@@ -78,13 +78,13 @@ namespace NetworkDB.Frames
 
         public DiagRequest() : base(1792, 8, 0)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
         }
 
         private DiagRequest(Int64 time)
             : base(1792, 8, time)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
         }
 
         public override IFrame CreateNewInstance(Int64 param)

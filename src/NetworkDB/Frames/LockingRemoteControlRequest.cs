@@ -142,14 +142,14 @@ namespace NetworkDB.Frames
 
         public LockingRemoteControlRequest() : base(1, 1, 0)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
             mLockRequestSignal = new LockRequest_Access(this);
         }
 
         private LockingRemoteControlRequest(Int64 time)
             : base(1, 1, time)
         {
-            InternalChannel = Byte.MinValue + 1;
+            InternalChannel = 1;
             mLockRequestSignal = new LockRequest_Access(this);
         }
 

@@ -9,7 +9,7 @@ namespace NetworkDB.Frames
   {
     public VehicleMotion() : base(50, 3, 0)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mEngineRunningSignal = new EngineRunning_Access(this);
       mCrashDetectedSignal = new CrashDetected_Access(this);
@@ -18,7 +18,7 @@ namespace NetworkDB.Frames
 
     private VehicleMotion(long time) : base(50, 3, time)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mEngineRunningSignal = new EngineRunning_Access(this);
       mCrashDetectedSignal = new CrashDetected_Access(this);
@@ -171,7 +171,7 @@ namespace NetworkDB.Frames
   {
     public WindowState() : base(100, 2, 0)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mWindowPositionSignal = new WindowPosition_Access(this);
       mWindowMotionSignal = new WindowMotion_Access(this);
@@ -179,7 +179,7 @@ namespace NetworkDB.Frames
 
     private WindowState(long time) : base(100, 2, time)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mWindowPositionSignal = new WindowPosition_Access(this);
       mWindowMotionSignal = new WindowMotion_Access(this);
@@ -287,7 +287,7 @@ namespace NetworkDB.Frames
   {
     public WindowControl() : base(101, 1, 0)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mKeyDownSignal = new KeyDown_Access(this);
       mKeyUpSignal = new KeyUp_Access(this);
@@ -295,7 +295,7 @@ namespace NetworkDB.Frames
 
     private WindowControl(long time) : base(101, 1, time)
     {
-      InternalChannel = (byte)1;
+      InternalChannel = 1;
 
       mKeyDownSignal = new KeyDown_Access(this);
       mKeyUpSignal = new KeyUp_Access(this);
