@@ -107,7 +107,7 @@ namespace NetworkDB.Frames
             /// <param name="parent">the frame to which this signal of type 'CentralLockingSystemState_signal' belongs to</param>
             public AntiTheftSystemActive_Access(CentralLockingSystemState parent)
             {
-                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(0, 1, 1, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
+                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(Vector.CANoe.Runtime.Internal.CANFrame.RawSignalType.Unsigned, 1, 1, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
                 mFrame = parent;
             }
 
@@ -190,7 +190,7 @@ namespace NetworkDB.Frames
             /// <param name="parent">the frame to which this signal of type 'CentralLockingSystemState_signal' belongs to</param>
             public LockState_Access(CentralLockingSystemState parent)
             {
-                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(0, 0, 1, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
+                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(Vector.CANoe.Runtime.Internal.CANFrame.RawSignalType.Unsigned, 0, 1, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
                 mFrame = parent;
             }
 
@@ -230,7 +230,7 @@ namespace NetworkDB.Frames
             }
         }
 
-        public CentralLockingSystemState() : base(0, 1, 0)
+        public CentralLockingSystemState() : base(Definition.ID, Definition.DLC, 0)
         {
             InternalChannel = 1;
             mAntiTheftSystemActiveSignal = new AntiTheftSystemActive_Access(this);
@@ -238,7 +238,7 @@ namespace NetworkDB.Frames
         }
 
         private CentralLockingSystemState(Int64 time)
-            : base(0, 1, time)
+            : base(Definition.ID, Definition.DLC, time)
         {
             InternalChannel = 1;
             mAntiTheftSystemActiveSignal = new AntiTheftSystemActive_Access(this);

@@ -32,13 +32,13 @@ namespace NetworkDB.Frames
             public const Byte DLC = 8;
         }
 
-        public DiagResponse() : base(1536, 8, 0)
+        public DiagResponse() : base(Definition.ID, Definition.DLC, 0)
         {
             InternalChannel = 1;
         }
 
         private DiagResponse(Int64 time)
-            : base(1536, 8, time)
+            : base(Definition.ID, Definition.DLC, time)
         {
             InternalChannel = 1;
         }
@@ -76,13 +76,13 @@ namespace NetworkDB.Frames
             public const Byte DLC = 8;
         }
 
-        public DiagRequest() : base(1792, 8, 0)
+        public DiagRequest() : base(Definition.ID, Definition.DLC, 0)
         {
             InternalChannel = 1;
         }
 
         private DiagRequest(Int64 time)
-            : base(1792, 8, time)
+            : base(Definition.ID, Definition.DLC, time)
         {
             InternalChannel = 1;
         }

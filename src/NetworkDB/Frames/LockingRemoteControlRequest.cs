@@ -100,7 +100,7 @@ namespace NetworkDB.Frames
             /// <param name="parent">the frame to which this signal of type 'LockingRemoteControlRequest_signal' belongs to</param>
             public LockRequest_Access(LockingRemoteControlRequest parent)
             {
-                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(0, 0, 2, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
+                definition = new Vector.CANoe.Runtime.Internal.CANFrame.SignalDefinition(Vector.CANoe.Runtime.Internal.CANFrame.RawSignalType.Unsigned, 0, 2, Vector.CANoe.Runtime.Internal.CANFrame.ByteOrder_.Intel, 1, 0);
                 mFrame = parent;
             }
 
@@ -140,14 +140,14 @@ namespace NetworkDB.Frames
             }
         }
 
-        public LockingRemoteControlRequest() : base(1, 1, 0)
+        public LockingRemoteControlRequest() : base(Definition.ID, Definition.DLC, 0)
         {
             InternalChannel = 1;
             mLockRequestSignal = new LockRequest_Access(this);
         }
 
         private LockingRemoteControlRequest(Int64 time)
-            : base(1, 1, time)
+            : base(Definition.ID, Definition.DLC, time)
         {
             InternalChannel = 1;
             mLockRequestSignal = new LockRequest_Access(this);

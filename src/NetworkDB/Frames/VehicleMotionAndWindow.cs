@@ -7,7 +7,7 @@ namespace NetworkDB.Frames
   
   public sealed class VehicleMotion : CANFrame
   {
-    public VehicleMotion() : base(50, 3, 0)
+    public VehicleMotion() : base(Definition.ID, Definition.DLC, 0)
     {
       InternalChannel = 1;
 
@@ -16,7 +16,7 @@ namespace NetworkDB.Frames
       mVelocitySignal = new Velocity_Access(this);
     }
 
-    private VehicleMotion(long time) : base(50, 3, time)
+    private VehicleMotion(long time) : base(Definition.ID, Definition.DLC, time)
     {
       InternalChannel = 1;
 
@@ -169,7 +169,7 @@ namespace NetworkDB.Frames
   }
   public sealed class WindowState : CANFrame
   {
-    public WindowState() : base(100, 2, 0)
+    public WindowState() : base(Definition.ID, Definition.DLC, 0)
     {
       InternalChannel = 1;
 
@@ -177,7 +177,7 @@ namespace NetworkDB.Frames
       mWindowMotionSignal = new WindowMotion_Access(this);
     }
 
-    private WindowState(long time) : base(100, 2, time)
+    private WindowState(long time) : base(Definition.ID, Definition.DLC, time)
     {
       InternalChannel = 1;
 
@@ -285,7 +285,7 @@ namespace NetworkDB.Frames
   }
   public sealed class WindowControl : CANFrame
   {
-    public WindowControl() : base(101, 1, 0)
+    public WindowControl() : base(Definition.ID, Definition.DLC, 0)
     {
       InternalChannel = 1;
 
@@ -293,7 +293,7 @@ namespace NetworkDB.Frames
       mKeyUpSignal = new KeyUp_Access(this);
     }
 
-    private WindowControl(long time) : base(101, 1, time)
+    private WindowControl(long time) : base(Definition.ID, Definition.DLC, time)
     {
       InternalChannel = 1;
 
