@@ -116,11 +116,11 @@ namespace NetworkDB.Frames
             {
                 get
                 {
-                    return ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetPhysicalSignalValue(definition);
+                    return mFrame.GetPhysicalSignalValue(definition);
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetPhysicalSignalValue(definition, value);
+                    mFrame.SetPhysicalSignalValue(definition, value);
                 }
             }
 
@@ -137,12 +137,12 @@ namespace NetworkDB.Frames
                 get
                 {
                     uint result;
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetRawSignalValue(definition, out result);
+                    mFrame.GetRawSignalValue(definition, out result);
                     return result;
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetRawSignalValue(definition, value);
+                    mFrame.SetRawSignalValue(definition, value);
                 }
             }
         }
@@ -199,11 +199,11 @@ namespace NetworkDB.Frames
             {
                 get
                 {
-                    return ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetPhysicalSignalValue(definition);
+                    return mFrame.GetPhysicalSignalValue(definition);
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetPhysicalSignalValue(definition, value);
+                    mFrame.SetPhysicalSignalValue(definition, value);
                 }
             }
 
@@ -220,12 +220,12 @@ namespace NetworkDB.Frames
                 get
                 {
                     uint result;
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetRawSignalValue(definition, out result);
+                    mFrame.GetRawSignalValue(definition, out result);
                     return result;
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetRawSignalValue(definition, value);
+                    mFrame.SetRawSignalValue(definition, value);
                 }
             }
         }

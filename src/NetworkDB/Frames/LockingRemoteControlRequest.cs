@@ -109,11 +109,11 @@ namespace NetworkDB.Frames
             {
                 get
                 {
-                    return ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetPhysicalSignalValue(definition);
+                    return mFrame.GetPhysicalSignalValue(definition);
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetPhysicalSignalValue(definition, value);
+                    mFrame.SetPhysicalSignalValue(definition, value);
                 }
             }
 
@@ -130,12 +130,12 @@ namespace NetworkDB.Frames
                 get
                 {
                     uint result;
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).GetRawSignalValue(definition, out result);
+                    mFrame.GetRawSignalValue(definition, out result);
                     return result;
                 }
                 set
                 {
-                    ((Vector.CANoe.Runtime.Internal.CANFrame)mFrame).SetRawSignalValue(definition, value);
+                    mFrame.SetRawSignalValue(definition, value);
                 }
             }
         }
